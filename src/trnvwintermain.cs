@@ -5,11 +5,10 @@ using System.Web.UI.HtmlControls;
 using System.Web;
 using System.Collections;
 using System.Collections.Generic;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Common;
-using Norvano.VW.RT.State;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace trnvwinter_
 {
