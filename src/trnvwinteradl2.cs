@@ -23,11 +23,10 @@ namespace trnvwinter_
  try
 {
  
- IControl retval=(IControl)(null);
 
 
 
-return retval;
+return null;
 
 }
 
@@ -54,11 +53,10 @@ finally{
  try
 {
  
- string retval=string.Empty;
 
 
 
-return retval;
+return string.Empty;
 
 }
 
@@ -132,11 +130,10 @@ finally{
  try
 {
  
- IGlobalVariable retval=(IGlobalVariable)(null);
 
 
 
-return retval;
+return null;
 
 }
 
@@ -162,9 +159,8 @@ finally{
 {
  
  // True lets the task continue; returning false here would stop it.
- bool retval=true;
 
-return retval;
+return true;
 
 }
 
@@ -188,11 +184,10 @@ finally{
  try
 {
  
- long retval=1;
 
 
 
-return retval;
+return 1;
 
 }
 
@@ -215,11 +210,10 @@ finally{
  try
 {
  
- bool retval=true;
 
 
 
-return retval;
+return true;
 
 }
 
@@ -239,11 +233,10 @@ finally{
  try
 {
  
- bool retval=true;
 
 
 
-return retval;
+return true;
 
 }
 
@@ -263,11 +256,10 @@ finally{
  try
 {
  
- bool retval=true;
 
 
 
-return retval;
+return true;
 
 }
 
@@ -351,9 +343,8 @@ finally{
  try
 {
  
- string retval=string.Empty;
 
-return retval;
+return string.Empty;
 
 }
 
@@ -399,11 +390,10 @@ finally{
  try
 {
  
- object retval=true;
 
 
 
-return retval;
+return true;
 
 }
 
@@ -991,13 +981,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1014,13 +1003,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1037,13 +1025,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1060,13 +1047,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1083,13 +1069,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1106,13 +1091,12 @@ finally{
 			try
 			{ 
 			 
-					IControl retval=(IControl)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1133,13 +1117,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1156,13 +1139,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1179,13 +1161,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1202,13 +1183,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1225,13 +1205,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1248,13 +1227,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -1274,13 +1252,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1297,13 +1274,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1320,13 +1296,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1343,13 +1318,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1366,13 +1340,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1389,13 +1362,12 @@ finally{
 			try
 			{ 
 			 
-					long retval=1;
 
 						 
 			 
 
 		 
-				return retval;		
+				return 1;		
 			}
 			catch (Exception ex)
 		    {
@@ -1533,13 +1505,12 @@ finally{
 			try
 			{ 
 			 
-					IGlobalVariable retval=(IGlobalVariable)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1556,13 +1527,12 @@ finally{
 			try
 			{ 
 			 
-					IGlobalVariable retval=(IGlobalVariable)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -1585,13 +1555,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1611,13 +1580,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1639,13 +1607,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1663,13 +1630,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1687,13 +1653,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1711,13 +1676,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1739,13 +1703,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1763,13 +1726,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1787,13 +1749,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1811,13 +1772,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -1838,13 +1798,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -1862,13 +1821,12 @@ finally{
 			try
 			{ 
 			 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2039,13 +1997,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2061,13 +2018,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2083,13 +2039,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2105,13 +2060,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2127,13 +2081,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2149,13 +2102,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2171,13 +2123,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2193,13 +2144,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2218,13 +2168,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2240,13 +2189,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2262,13 +2210,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2284,13 +2231,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2306,13 +2252,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2328,13 +2273,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2350,13 +2294,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2372,13 +2315,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2397,13 +2339,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2419,13 +2360,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2441,13 +2381,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2463,13 +2402,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -2485,13 +2423,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2507,13 +2444,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
@@ -2533,13 +2469,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -2556,13 +2491,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -2579,13 +2513,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -2602,13 +2535,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception ex)
 		    {
@@ -2625,13 +2557,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception exc)
 		    {
@@ -2648,13 +2579,12 @@ finally{
 			try
 			{ 
 			 
-					object retval=(object)(null);
 
 						 
 			 
 
 		 
-				return retval;		
+				return null;		
 			}
 			catch (Exception exc)
 		    {
@@ -2953,13 +2883,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -2976,13 +2905,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception ex)
 		    {
@@ -2999,13 +2927,12 @@ finally{
 			try
 			{ 
 			 
-					string retval=string.Empty;
 
 						 
 			 
 
 		 
-				return retval;		
+				return string.Empty;		
 			}
 			catch (Exception exc)
 		    {
@@ -3024,13 +2951,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -3045,13 +2971,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception ex)
 		    {
@@ -3066,13 +2991,12 @@ finally{
 		{
 			try
 			{ 
-			 		bool retval = true;
 
 						 
 			 
 
 		 
-				return retval;		
+				return true;		
 			}
 			catch (Exception exc)
 		    {
