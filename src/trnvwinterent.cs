@@ -2569,9 +2569,9 @@ namespace trnvwinter_
                 // "SessionManager" and cast directly. This needs a live HttpContext with session
                 // state. If there is no current request, no session, or no entry under that key,
                 // the resulting exception is swallowed by the empty catch below.
-                ISessionManager ViewBSessionMgr = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-                IMessage msgObj = ViewBSessionMgr.GetMessageObject();
+                IMessage msgObj = ISManager.GetMessageObject();
                 // The arguments are passed in the order number, text, then the method label.
                 // Callers build sMethod as a readable call signature with argument values, so the
                 // message list shows which hook failed and with what inputs. The empty string and
