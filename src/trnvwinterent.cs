@@ -354,7 +354,7 @@ namespace trnvwinter_
         }
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The Constructor_* hooks rethrow without calling FillMessageObject, so their failures do
@@ -494,7 +494,7 @@ namespace trnvwinter_
         }
 
         #endregion
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Start, End and ErrHdlr hooks for InitializeControls all report with the same label and
@@ -591,7 +591,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// ResetControls stage hooks report under ILBO0002, the same number as the IILBO
@@ -694,7 +694,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// AddViewInfo stage hooks all report under ILBO0003.
@@ -821,7 +821,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The control ID is passed by ref, so a change here would alter the ID the caller goes on
@@ -928,7 +928,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// All arguments are by ref, so edits to the link, item name or instance here would change
@@ -1035,7 +1035,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Reports one instance, matching the IILBO GetDataItemInstances.
@@ -1157,7 +1157,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The value arrives by ref, so code here could rewrite it before it is stored. This body
@@ -1260,7 +1260,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// IContext overload of GetVariable. It always returns null.
@@ -1300,7 +1300,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
         {
@@ -1571,7 +1571,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// UpdateScreenData stage hooks leave the tab name and XML node references as given.
@@ -1695,7 +1695,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// PreProcess1 stage hooks all return true so processing continues.
@@ -1795,7 +1795,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// PreProcess2 stage hooks all return true.
@@ -1927,7 +1927,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// PreProcess3 stage hooks all return true.
@@ -2071,7 +2071,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Returns null for every context name, unlike the IILBO GetContextValue, which returns
@@ -2178,7 +2178,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The name and value are by ref and stay as given, so the caller stores what it passed in.
@@ -2271,7 +2271,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// GetScreenData stage hooks leave the tab name and XML node as given.
@@ -2377,7 +2377,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
 
         /// <summary>
@@ -2431,7 +2431,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// Returns an empty URL. The tab name stays as given.
@@ -2489,7 +2489,7 @@ namespace trnvwinter_
 
         #endregion
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The service name is by ref, so a change here would alter which service the caller runs.
@@ -2587,7 +2587,7 @@ namespace trnvwinter_
         #endregion
 
 
-        #region IContext Members
+        #region IIlboCallOut Members
 
         /// <summary>
         /// The asynchronous hooks have no try or catch and return true at once, so they add no
